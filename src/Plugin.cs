@@ -3,11 +3,8 @@ using Stratum;
 using Stratum.Jobs;
 using Stratum.Loaders;
 using Stratum.Loaders.Sprites;
-using Stratum.Loaders.Types.Items;
-using Stratum.Loaders.Types.Items.ShatterableObjects;
 using System.Collections;
 using UnityEngine;
-using static OtherLoader.BuiltIn.BundleProcessingLogic;
 
 // ReSharper disable CheckNamespace
 
@@ -18,8 +15,18 @@ using static OtherLoader.BuiltIn.BundleProcessingLogic;
 public sealed partial class Plugin : StratumPlugin
 {
     // <Metadata>
+    public const string GUID = "pccg.ammunition", NAME = "PCCG Ammunition", VERSION = "1.0.0";
+
     public override void OnSetup(IStageContext<Empty> ctx)
     {
+    }
+
+    public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+    {
+        var pipeline = new AssetPipeline<IEnumerator>();
+        LoadAssets(pipeline);
+        LoadLateAssets(pipeline);
+        return pipeline.GetEnumerator();
     }
     // </Metadata>
 
