@@ -27,7 +27,6 @@ namespace Stratum
         public abstract void OnSetup(IStageContext<Empty> ctx);
         public abstract IEnumerator OnRuntime(IStageContext<IEnumerator> ctx);
     }
-
     public interface IStageContext<TRet> { }
     public struct Empty { }
     static class Plugin { public const string GUID = "stratum", VERSION = "1.0.0"; }
