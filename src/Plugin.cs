@@ -40,6 +40,4 @@ public sealed partial class Plugin : StratumPlugin
     {
         pipeline.AddAsset("h3vr.otherloader", "item_first_late", "late_assetbundle_pccg_ammunition");
     }
-
-
 }
